@@ -7,6 +7,7 @@
 using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.Runtime;
 using System;
+using System.IO;
 
 namespace eStructure
 {
@@ -29,19 +30,29 @@ namespace eStructure
         [CommandMethod("EC")]
         public void EC()
         {
+            //主窗口只建一次；真正关闭后再建
+            if (MainWindow == null)
+            {
+                MainWindow = new MainWindow();
+                MainWindow.Closed += (s, e) => MainWindow = null;
+            }
+            MainWindow.Show();
         }
 
         public void Initialize()
         {
+            Application.DocumentManager.DocumentActivated += OnDocumentActivated;
         }
 
         public void Terminate()
         {
-
+            Application.DocumentManager.DocumentActivated -= OnDocumentActivated;
         }
 
+        //当前项目随当前图纸切换
         private void OnDocumentActivated(object sender, EventArgs e)
         {
+            ProjectName = Path.GetFileNameWithoutExtension(Application.DocumentManager.MdiActiveDocument.Name);
         }
     }
 }
