@@ -18,7 +18,10 @@ namespace eStructure
         //当前计算书文件夹名称
         public static string DesignName = @"";
 
-        public double CurrentVersion = 1.00;
+        public static double CurrentVersion = 1.00;
+
+        //检查更新时读取最新版本号的地址
+        public static string UpdateUrl { get; set; } = @"http://localhost:8000/version.txt";
 
         public static string UserPath;
 
