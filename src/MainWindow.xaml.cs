@@ -106,10 +106,10 @@ namespace eStructure
                 using (var client = new HttpClient())
                 {
                     string latest = client.GetStringAsync(MainStart.UpdateUrl).GetAwaiter().GetResult().Trim();
-                    if (double.Parse(latest, CultureInfo.InvariantCulture) > MainStart.CurrentVersion)
-                        MessageBox.Show("有新版本 " + latest + "，当前版本 " + MainStart.CurrentVersion.ToString("0.00"), "检查更新");
-                    else
-                        MessageBox.Show("当前版本 " + MainStart.CurrentVersion.ToString("0.00") + " 已是最新版本", "检查更新");
+                    string current = MainStart.CurrentVersion.ToString("0.00");
+                    MessageBox.Show(double.Parse(latest, CultureInfo.InvariantCulture) > MainStart.CurrentVersion
+                        ? "有新版本 " + latest + "，当前版本 " + current
+                        : "当前版本 " + current + " 已是最新版本", "检查更新");
                 }
             }
             catch (Exception ex)
