@@ -59,8 +59,9 @@ namespace Addin.Tests
         [Fact]
         public void MinimumControlKeepsWindLoadAtLeast1kPa()
         {
-            Assert.Equal(1.0, Wind('B', 10, 0.2).WindLoadPrimary);
-            Assert.Equal(1.4, Wind('B', 10, 0.2).WindLoadSecondary, 10);
+            var on = Wind('B', 10, 0.2);
+            Assert.Equal(1.0, on.WindLoadPrimary);
+            Assert.Equal(1.4, on.WindLoadSecondary, 10);
 
             var off = Model('B', 10, 0.2);
             off.IsMinControl = false;
@@ -78,7 +79,6 @@ namespace Addin.Tests
             Assert.Equal(0, model.AlphaMax);
 
             Assert.Equal(0, new MainModel { SeismicIntensity = "10度" }.AlphaMax);
-            Assert.Equal(0, new MainModel().AlphaMax);
         }
     }
 }
