@@ -34,11 +34,10 @@ namespace Autodesk.AutoCAD.ApplicationServices
         public Document MdiActiveDocument { get; private set; }
 
         //打开图纸并设为当前图纸
-        public Document Open(string fileName)
+        public void Open(string fileName)
         {
             MdiActiveDocument = new Document(fileName);
             DocumentActivated?.Invoke(this, new DocumentCollectionEventArgs());
-            return MdiActiveDocument;
         }
     }
 }
