@@ -119,9 +119,9 @@ namespace eStructure
         }
 
 
-        private void cmb11020_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        private void cmbTerrainRough_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            //用 sender：InitializeComponent 中触发时 cmb11020 字段可能尚未赋值
+            //用 sender：InitializeComponent 中触发时 cmbTerrainRough 字段可能尚未赋值
             Model.TerrainRough = ((ComboBoxItem)((ComboBox)sender).SelectedItem).Content.ToString()[0];
             Model.Calculate();
         }
